@@ -1,0 +1,10 @@
+namespace WNoteSender.DataModel
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class User
+    {
+
+    }
+}
