@@ -59,13 +59,11 @@ namespace WNoteSender.Sender
                         {
                             jsEtudiant.Prenom = value;
                         }
-                        // NomAr and PrenomAr are filled from the same columns as Nom and Prenom,
-                        // so both pairs carry identical text.
-                        if (DataRowTools.GetStringValue(row, "Nom_Etudiant", out value))
+                        if (DataRowTools.GetStringValue(row, "Nom_Arabe", out value))
                         {
                             jsEtudiant.NomAr = value;
                         }
-                        if (DataRowTools.GetStringValue(row, "Prénom_Etudiant", out value))
+                        if (DataRowTools.GetStringValue(row, "Prénom_Arabe", out value))
                         {
                             jsEtudiant.PrenomAr = value;
                         }
