@@ -22,11 +22,6 @@ namespace System.Data.OleDb
 
         public string ConnectionString { get; set; }
 
-        public ConnectionState State
-        {
-            get { return sqlite == null ? ConnectionState.Closed : sqlite.State; }
-        }
-
         /// <summary>
         /// The SQLite connection on the file named by Data Source; the Provider is ignored. A
         /// missing file is an error, as with Jet.
@@ -54,12 +49,6 @@ namespace System.Data.OleDb
         public void Open()
         {
             Sqlite.Open();
-        }
-
-        public void Close()
-        {
-            if (sqlite != null)
-                sqlite.Close();
         }
 
         public void Dispose()
