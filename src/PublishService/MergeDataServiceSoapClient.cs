@@ -16,8 +16,16 @@ namespace WNoteSender.PublishService {
         public string Update(byte[] zipVal, string dest, string utilisateur, string password) {
             WNoteSender.PublishService.UpdateRequest inValue = new WNoteSender.PublishService.UpdateRequest();
             inValue.Body = new WNoteSender.PublishService.UpdateRequestBody(zipVal, dest, utilisateur, password);
-            WNoteSender.PublishService.UpdateResponse retVal = ((WNoteSender.PublishService.MergeDataServiceSoap)(this)).Update(inValue);
-            return retVal.Body.UpdateResult;
+            // Sous Mono, un SynchronizationContext WinForms peut bloquer la réponse jusqu'au délai d'envoi.
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                WNoteSender.PublishService.UpdateResponse retVal = ((WNoteSender.PublishService.MergeDataServiceSoap)(this)).Update(inValue);
+                return retVal.Body.UpdateResult;
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
     }
 }
