@@ -155,11 +155,19 @@ namespace WNoteSender
                         }
 
                         MergeDataServiceSoapClient service = ConfigRessources.CreateService();
-                        service.Open();
-                        // Each course makes its own service round trip. Replies are joined with a
-                        // leading newline, so two courses give "\nR1\nR2".
-                        result += "\n" + service.Update(ConfigRessources.Compress(JsonConvert.SerializeObject(notes, Newtonsoft.Json.Formatting.Indented)), "note", Configs.Instance.UserID, Configs.Instance.UserPassword);
-                        service.Close();
+                        try
+                        {
+                            service.Open();
+                            // Each course makes its own service round trip. Replies are joined with a
+                            // leading newline, so two courses give "\nR1\nR2".
+                            result += "\n" + service.Update(ConfigRessources.Compress(JsonConvert.SerializeObject(notes, Newtonsoft.Json.Formatting.Indented)), "note", Configs.Instance.UserID, Configs.Instance.UserPassword);
+                            service.Close();
+                        }
+                        catch
+                        {
+                            service.Abort();
+                            throw;
+                        }
                         // The list is cleared so the next course's upload does not repeat this
                         // course's notes.
                         notes.Clear();
