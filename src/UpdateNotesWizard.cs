@@ -91,7 +91,6 @@ namespace WNoteSender
                     tListNote.Add(note1);
 
                     string s = String.Empty;
-                    string tNumInscrit = item["N°Ins"].ToString();
                     note1.Annee = tAnnee;
                     if (DataRowTools.GetStringValue(item, "N°Ins", out s))
                     {
@@ -125,7 +124,6 @@ namespace WNoteSender
 
                     if (DataRowTools.GetStringValue(item, "rattrapage", out s))
                     {
-                        var e1 = item["rattrapage"].ToString();
                         note1.Rattrapage = Convert.ToDecimal(s);
                     }
 
