@@ -30,8 +30,8 @@ namespace WNoteSender
         public DataTable Deserialize(string data)
         {
             DataTable d=null;
-            byte[] kk = Convert.FromBase64String(data);
-            MemoryStream ms = new MemoryStream(kk);
+            byte[] bytes = Convert.FromBase64String(data);
+            MemoryStream ms = new MemoryStream(bytes);
             using (BsonReader reader = new BsonReader(ms))
             {
                   // A DataTable is written by Json.NET as a JSON array of row objects, so the BSON
